@@ -10,12 +10,6 @@ namespace WoD.Frontend.Tests
 {
 	public class FrontendTests
 	{
-		private static string[] Entries(Control form, string name)
-		{
-			ComboBox box = TestForm.Find<ComboBox>(form, name);
-			return box.Items.Cast<object>().Select(item => item.ToString()).ToArray();
-		}
-
 		[Fact]
 		public void StartShowsToolsAndLists()
 		{
@@ -25,9 +19,9 @@ namespace WoD.Frontend.Tests
 				Assert.NotNull(form.Icon);
 				Assert.Equal(new[] { "Veredelungen", "Bericht Statistiken" }, TestForm.Find<TabControl>(form, "tabTools").TabPages.Cast<TabPage>().Select(page => page.Text));
 				Assert.Equal(new[] { "Importieren", "Ausgabe" }, TestForm.Find<TabControl>(form, "tabVeredelungen").TabPages.Cast<TabPage>().Select(page => page.Text));
-				Assert.Equal(new[] { "XML", "CSV" }, Entries(form, "cmbImportManagers"));
-				Assert.Equal(new[] { "Textimport", "Datei(en)" }, Entries(form, "cmbImportFrom"));
-				Assert.Equal(new[] { "alle", "meisterlich", "normal" }, Entries(form, "cmbVeredelungsType"));
+				Assert.Equal(new[] { "XML", "CSV" }, TestForm.Entries(form, "cmbImportManagers"));
+				Assert.Equal(new[] { "Textimport", "Datei(en)" }, TestForm.Entries(form, "cmbImportFrom"));
+				Assert.Equal(new[] { "alle", "meisterlich", "normal" }, TestForm.Entries(form, "cmbVeredelungsType"));
 			}
 		}
 

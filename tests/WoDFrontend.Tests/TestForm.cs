@@ -24,6 +24,11 @@ namespace WoD.Frontend.Tests
 			return (T)root.Controls.Find(name, true).Single();
 		}
 
+		public static string[] Entries(Control form, string name)
+		{
+			return Find<ComboBox>(form, name).Items.Cast<object>().Select(item => item.ToString()).ToArray();
+		}
+
 		public static string Status(WoDFrontend form)
 		{
 			return Find<StatusStrip>(form, "statusStripMain").Items[0].Text;
@@ -44,8 +49,7 @@ namespace WoD.Frontend.Tests
 
 		public static void Select(WoDFrontend form, string comboBox, string item)
 		{
-			ComboBox box = Find<ComboBox>(form, comboBox);
-			box.SelectedIndex = box.Items.Cast<object>().Select(entry => entry.ToString()).ToList().IndexOf(item);
+			Find<ComboBox>(form, comboBox).SelectedIndex = Array.IndexOf(Entries(form, comboBox), item);
 		}
 	}
 }

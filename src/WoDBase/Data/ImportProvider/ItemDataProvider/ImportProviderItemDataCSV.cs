@@ -19,7 +19,9 @@ namespace WoD.Data.ImportProvider.ItemDataProvider
 				throw new FormatException("keine Spalte \"Name\".");
 			}
 
-			return zeilen.Skip(1).Select(felder => NewItem(Feld(felder, kopf.IndexOf("Name")), Feld(felder, kopf.IndexOf("Klassen")), Feld(felder, kopf.IndexOf("Boni")))).ToList();
+			int name = kopf.IndexOf("Name"), klassen = kopf.IndexOf("Klassen"), boni = kopf.IndexOf("Boni");
+
+			return zeilen.Skip(1).Select(felder => NewItem(Feld(felder, name), Feld(felder, klassen), Feld(felder, boni))).ToList();
 		}
 
 		private static List<string> Felder(string zeile)

@@ -30,7 +30,7 @@ namespace WoD.Frontend.Tests
 		{
 			using (WoDFrontend form = new WoDFrontend())
 			{
-				foreach (string name in new[] { "txtmportText", "txtVeredelungenAusgabe" })
+				foreach (string name in new[] { "txtImportText", "txtVeredelungenAusgabe" })
 				{
 					TextBox box = TestForm.Find<TextBox>(form, name);
 					box.Text = "erste Zeile" + Environment.NewLine + "zweite Zeile";

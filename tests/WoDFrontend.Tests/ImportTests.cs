@@ -81,7 +81,7 @@ namespace WoD.Frontend.Tests
 				{
 					TestForm.Find<StatusStrip>(form, "statusStripMain").Items[0].Text = string.Empty;
 					TestForm.Select(form, "cmbImportFrom", fall[0]);
-					TestForm.Find<TextBox>(form, fall[0] == "Textimport" ? "txtmportText" : "txtImportFiles").Text = fall[2];
+					TestForm.Find<TextBox>(form, fall[0] == "Textimport" ? "txtImportText" : "txtImportFiles").Text = fall[2];
 					TestForm.Select(form, "cmbImportManagers", fall[1]);
 					import.ImportData(import.CurrentProvider);
 

@@ -17,7 +17,7 @@ namespace WoD.Frontend.Forms
         {
             this.btnImport = new System.Windows.Forms.Button();
             this.cmbImportManagers = new System.Windows.Forms.ComboBox();
-            this.txtmportText = new System.Windows.Forms.TextBox();
+            this.txtImportText = new System.Windows.Forms.TextBox();
             this.cmbImportFrom = new System.Windows.Forms.ComboBox();
             this.txtImportFiles = new System.Windows.Forms.TextBox();
             this.btnSelectFiles = new System.Windows.Forms.Button();
@@ -44,21 +44,21 @@ namespace WoD.Frontend.Forms
             this.cmbImportManagers.Size = new System.Drawing.Size(118, 21);
             this.cmbImportManagers.TabIndex = 4;
             // 
-            // txtmportText
+            // txtImportText
             // 
-            this.txtmportText.AcceptsReturn = true;
-            this.txtmportText.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.txtImportText.AcceptsReturn = true;
+            this.txtImportText.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtmportText.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtmportText.Location = new System.Drawing.Point(0, 32);
-            this.txtmportText.Multiline = true;
-            this.txtmportText.Name = "txtmportText";
-            this.txtmportText.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.txtmportText.Size = new System.Drawing.Size(633, 284);
-            this.txtmportText.TabIndex = 3;
-            this.txtmportText.WordWrap = false;
-            this.txtmportText.TextChanged += new System.EventHandler(this.txtVeredelungenImport_TextChanged);
+            this.txtImportText.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtImportText.Location = new System.Drawing.Point(0, 32);
+            this.txtImportText.Multiline = true;
+            this.txtImportText.Name = "txtImportText";
+            this.txtImportText.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txtImportText.Size = new System.Drawing.Size(633, 284);
+            this.txtImportText.TabIndex = 3;
+            this.txtImportText.WordWrap = false;
+            this.txtImportText.TextChanged += new System.EventHandler(this.txtImportText_TextChanged);
             // 
             // cmbImportFrom
             // 
@@ -99,7 +99,7 @@ namespace WoD.Frontend.Forms
             this.Controls.Add(this.cmbImportFrom);
             this.Controls.Add(this.btnImport);
             this.Controls.Add(this.cmbImportManagers);
-            this.Controls.Add(this.txtmportText);
+            this.Controls.Add(this.txtImportText);
             this.Name = "WoDImportControl";
             this.Size = new System.Drawing.Size(636, 319);
             this.ResumeLayout(false);
@@ -108,7 +108,7 @@ namespace WoD.Frontend.Forms
 
         private System.Windows.Forms.Button btnImport;
         private System.Windows.Forms.ComboBox cmbImportManagers;
-        private System.Windows.Forms.TextBox txtmportText;
+        private System.Windows.Forms.TextBox txtImportText;
         private System.Windows.Forms.ComboBox cmbImportFrom;
         private System.Windows.Forms.TextBox txtImportFiles;
         private System.Windows.Forms.Button btnSelectFiles;

@@ -11,8 +11,8 @@ namespace WoD.Frontend.Forms
         public WoDImportControl()
         {
             InitializeComponent();
-            txtmportText.MaxLength = int.MaxValue;
-            txtmportText.KeyDown += WoDFrontendHelper.TextBox_KeyDown;
+            txtImportText.MaxLength = int.MaxValue;
+            txtImportText.KeyDown += WoDFrontendHelper.TextBox_KeyDown;
             cmbImportFrom.Items.Add(ImportFromText);
             cmbImportFrom.Items.Add(ImportFromFile);
             cmbImportFrom.SelectedIndex = 0;
@@ -28,7 +28,7 @@ namespace WoD.Frontend.Forms
         public String ImportFromText = "Textimport";
 
         public IImportProvider CurrentProvider{ get{ return this.cmbImportManagers.SelectedItem as IImportProvider;} }
-        public String CurrentText { get { return this.txtmportText.Text; } set { this.txtmportText.Text = value; } }
+        public String CurrentText { get { return this.txtImportText.Text; } set { this.txtImportText.Text = value; } }
 
         public String ImportFileSerperator = ";";
         internal WoDImportMode ImportMode;
@@ -77,7 +77,7 @@ namespace WoD.Frontend.Forms
                     prov.LoadDataFromFile(this.txtImportFiles.Text.Split(this.ImportFileSerperator.ToCharArray()));
                     break;
                 case WoDImportMode.text:
-                    prov.LoadDataFromString(this.txtmportText.Text);
+                    prov.LoadDataFromString(this.txtImportText.Text);
                     break;
             }
         }
@@ -117,14 +117,14 @@ namespace WoD.Frontend.Forms
             if (this.cmbImportFrom.SelectedItem as string == this.ImportFromFile)
             {
                 this.ImportMode = WoDImportMode.file;
-                this.txtmportText.Enabled = false;
+                this.txtImportText.Enabled = false;
                 this.txtImportFiles.Enabled = true;
                 this.btnSelectFiles.Enabled = true;
             }
             else if (this.cmbImportFrom.SelectedItem as string == this.ImportFromText)
             {
                 this.ImportMode = WoDImportMode.text;
-                this.txtmportText.Enabled = true;
+                this.txtImportText.Enabled = true;
                 this.txtImportFiles.Enabled = false;
                 this.btnSelectFiles.Enabled = false;
             }
@@ -136,9 +136,9 @@ namespace WoD.Frontend.Forms
             this.ImportDataThread(this.CurrentProvider);
         }
 
-        private void txtVeredelungenImport_TextChanged(object sender, EventArgs e)
+        private void txtImportText_TextChanged(object sender, EventArgs e)
         {
-            this.OnEventImportTextChanged(this.txtmportText.Text);
+            this.OnEventImportTextChanged(this.txtImportText.Text);
         }
 
         private void btnSelectFiles_Click(object sender, EventArgs e)

@@ -30,7 +30,7 @@ namespace WoD.Frontend.Forms
         public IImportProvider CurrentProvider{ get{ return this.cmbImportManagers.SelectedItem as IImportProvider;} }
         public String CurrentText { get { return this.txtImportText.Text; } set { this.txtImportText.Text = value; } }
 
-        public String ImportFileSerperator = ";";
+        public String ImportFileSeparator = ";";
         internal WoDImportMode ImportMode;
         internal bool Loading = true;
 
@@ -74,7 +74,7 @@ namespace WoD.Frontend.Forms
             switch (this.ImportMode)
             {
                 case WoDImportMode.file:
-                    prov.LoadDataFromFile(this.txtImportFiles.Text.Split(this.ImportFileSerperator.ToCharArray()));
+                    prov.LoadDataFromFile(this.txtImportFiles.Text.Split(this.ImportFileSeparator.ToCharArray()));
                     break;
                 case WoDImportMode.text:
                     prov.LoadDataFromString(this.txtImportText.Text);
@@ -151,7 +151,7 @@ namespace WoD.Frontend.Forms
                 DialogResult result = d.ShowDialog(this);
                 if (result == DialogResult.OK || result == DialogResult.Yes)
                 {
-                    String files = String.Join(this.ImportFileSerperator, d.FileNames);
+                    String files = String.Join(this.ImportFileSeparator, d.FileNames);
                     if (this.txtImportFiles.Text != files)
                     {
                         this.txtImportFiles.Text = files;

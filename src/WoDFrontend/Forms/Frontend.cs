@@ -109,18 +109,18 @@ namespace WoD.Frontend.Forms
 			}
 		}
 
-		private void VeredelungeLoadData(IImportProvider prov)
+		private void VeredelungenLoadData(IImportProvider prov)
 		{
 			if (this.InvokeRequired == true)
 			{
-				this.Invoke(new Action<IImportProvider>(this.VeredelungeLoadDataInternal), prov);
+				this.Invoke(new Action<IImportProvider>(this.VeredelungenLoadDataInternal), prov);
 				return;
 			}
 
-			VeredelungeLoadDataInternal(prov);
+			VeredelungenLoadDataInternal(prov);
 		}
 
-		private void VeredelungeLoadDataInternal(IImportProvider prov)
+		private void VeredelungenLoadDataInternal(IImportProvider prov)
 		{
 			tabTools.SelectedTab = tabToolsPageVeredelungen;
 			tabVeredelungen.SelectedTab = tabVeredelungenPageAusgabe;
@@ -161,7 +161,7 @@ namespace WoD.Frontend.Forms
 		{
 			if (_veredelungenImportProvider != null)
 			{
-				VeredelungeLoadDataInternal(_veredelungenImportProvider);
+				VeredelungenLoadDataInternal(_veredelungenImportProvider);
 			}
 		}
 
@@ -172,7 +172,7 @@ namespace WoD.Frontend.Forms
 
 		private void importVeredelungen_EventImportCompleted(IImportProvider prov)
 		{
-			VeredelungeLoadData(prov);
+			VeredelungenLoadData(prov);
 		}
 
 		private void importVeredelungen_EventImportTextChanged(string text)

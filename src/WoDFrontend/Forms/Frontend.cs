@@ -89,11 +89,11 @@ namespace WoD.Frontend.Forms
 
 				if (cmbVeredelungenKlassen.SelectedItem.ToString() == _veredelungenKlassenAlle)
 				{
-					text = ((WoD.Veredelungen.Output.IOutputProvider)cmbVeredelungenAusgabeProvider.SelectedItem).FormatKombinationen(_veredelungenKombinationCollection, (bool)chkVeredelungenItems.Checked, (bool)chkVeredelungenKombinationen.Checked);
+					text = ((WoD.Veredelungen.Output.IOutputProvider)cmbVeredelungenAusgabeProvider.SelectedItem).FormatKombinationen(_veredelungenKombinationCollection, chkVeredelungenItems.Checked, chkVeredelungenKombinationen.Checked);
 				}
 				else
 				{
-					text = ((WoD.Veredelungen.Output.IOutputProvider)cmbVeredelungenAusgabeProvider.SelectedItem).FormatKombinationen(_veredelungenKombinationCollection[cmbVeredelungenKlassen.SelectedItem.ToString()], cmbVeredelungenKlassen.SelectedItem.ToString(), (bool)chkVeredelungenItems.Checked, (bool)chkVeredelungenKombinationen.Checked);
+					text = ((WoD.Veredelungen.Output.IOutputProvider)cmbVeredelungenAusgabeProvider.SelectedItem).FormatKombinationen(_veredelungenKombinationCollection[cmbVeredelungenKlassen.SelectedItem.ToString()], cmbVeredelungenKlassen.SelectedItem.ToString(), chkVeredelungenItems.Checked, chkVeredelungenKombinationen.Checked);
 				}
 
 				if (tabVeredelungenAusgabe.SelectedTab == tabVeredelungenAusgabePageBBCode)

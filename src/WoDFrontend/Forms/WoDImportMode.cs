@@ -1,8 +1,3 @@
-using System.Windows.Forms;
-
-using WoD;
-
-
 namespace WoD.Frontend.Forms
 {
     internal enum WoDImportMode
